@@ -1,0 +1,9 @@
+using UnityEngine;
+
+namespace DigitalRuby.PyroParticles
+{
+    /// <summary>
+    /// Callback raised with the swarm and the meteor that collided.
+    /// </summary>
+    public delegate void MeteorSwarmCollisionDelegate(MeteorSwarmScript script, GameObject meteor);
+}
