@@ -3,6 +3,10 @@ using UnityEngine;
 
 namespace DigitalRuby.PyroParticles
 {
+    public class FireProjectileScript
+    {
+    }
+
     public delegate void FireProjectileCollisionDelegate(FireProjectileScript script, Vector3 pos);
 
     /// <summary>

@@ -2,6 +2,10 @@ using UnityEngine;
 
 namespace DigitalRuby.PyroParticles
 {
+    public class MeteorSwarmScript
+    {
+    }
+
     /// <summary>
     /// Callback raised with the swarm and the meteor that collided.
     /// </summary>

@@ -1,0 +1,15 @@
+// Stand-in for the messages that lnd's gRPC interface generates.
+namespace Lnrpc
+{
+    public class Invoice
+    {
+    }
+
+    public class GraphTopologyUpdate
+    {
+    }
+
+    public class Transaction
+    {
+    }
+}
